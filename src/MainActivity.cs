@@ -9,7 +9,6 @@ using Android.Graphics;
 using Android.Content.PM;
 using Android.Content;
 using Android.Net;
-using Android.Graphics.Drawables;
 using Android.Gms.Ads;
 using System.Runtime;
 using System.IO;
@@ -33,18 +32,18 @@ namespace s_plus_1_3
 			//Layout, constructor.
 			base.OnCreate (bundle);
 			SetContentView (Resource.Layout.Main);
-			zoomBar = FindViewById<SeekBar> (Resource.Id.zoomSeekBarRight);
-			zoomBarLeft = FindViewById<SeekBar> (Resource.Id.zoomSeekBarLeft); 
-			cameraView = FindViewById<TextureView> (Resource.Id.CameraView);
+			zoomBar = FindViewById<SeekBar> (Resource.Id.seekBarRight);
+			zoomBarLeft = FindViewById<SeekBar> (Resource.Id.seekBarLeft); 
+			cameraView = FindViewById<TextureView> (Resource.Id.textureViewCameraView);
 			cameraView.SurfaceTextureListener = this;
 			zoomBar.SetOnSeekBarChangeListener (this);
 			zoomBarLeft.SetOnSeekBarChangeListener (this);
 			//Camera Left Button
-			cameraButtonLeft = FindViewById<ImageView> (Resource.Id.imageViewLeft);
+			cameraButtonLeft = FindViewById<ImageView> (Resource.Id.imageViewtakePhotoButtonLeft);
 			cameraButtonLeft.Click += CameraButtonLeft_Click;
 
 
-			cameraButtonRight = FindViewById<ImageView> (Resource.Id.imageViewRight);
+			cameraButtonRight = FindViewById<ImageView> (Resource.Id.imageViewtakePhotoButton);
 			cameraButtonRight.Click += CameraButtonRight_Click;
 
 			mAdView = FindViewById<AdView>(Resource.Id.adView);
@@ -53,12 +52,12 @@ namespace s_plus_1_3
 			var adRequest = new AdRequest.Builder().AddTestDevice("TEST_DEVICE_ID").Build();
 			mAdView.LoadAd(adRequest);
 
-			savedMsg = FindViewById<TextView> (Resource.Id.displayText);
+			savedMsg = FindViewById<TextView> (Resource.Id.textViewSaved);
 
-			flashButton = FindViewById <ImageView> (Resource.Id.imageView2);
+			flashButton = FindViewById <ImageView> (Resource.Id.imageViewFlashButton);
 			flashButton.LongClick  +=FlashButton_LongClick;
 
-			leftSide = FindViewById <ImageView> (Resource.Id.imageView3);
+			leftSide = FindViewById <ImageView> (Resource.Id.imageViewLeft);
 			// Choosing the left side moves the slider and camera button to the left and hides the
 			// right-side set and both pickers.
 			leftSide.Click+=delegate{
@@ -70,7 +69,7 @@ namespace s_plus_1_3
 				cameraButtonRight.Visibility = ViewStates.Invisible;
 				longClick = 0;
 			};
-			rightSide = FindViewById <ImageView> (Resource.Id.imageView4);
+			rightSide = FindViewById <ImageView> (Resource.Id.imageViewRight);
 			// The same as the left picker, mirrored for the right side.
 			rightSide.Click+= delegate{
 				zoomBar.Visibility = ViewStates.Visible;
@@ -529,7 +528,7 @@ namespace s_plus_1_3
 					default:
 						break;
 					case 1:
-						flashButton.SetImageResource(Resource.Drawable._lowercutTorchOff);
+						flashButton.SetImageResource(Resource.Drawable._Off);
 						try { 
 							slider =  zoomBar.Progress;
 							parameters.FlashMode = Android.Hardware.Camera.Parameters.FlashModeOff;
@@ -546,7 +545,7 @@ namespace s_plus_1_3
 						{}
 						break;
 					case 2:
-						flashButton.SetImageResource(Resource.Drawable._lowercutTorchOn);
+						flashButton.SetImageResource(Resource.Drawable._On);
 						try { 
 							parameters.FlashMode = Android.Hardware.Camera.Parameters.FlashModeTorch;
 
