@@ -151,9 +151,8 @@ namespace s_plus_1_3
 					{
 						dir.Mkdirs();
 					} 
-					// The file name is the millisecond part of the current time, a value from 0 to
-					// 999. FileMode.Create replaces any existing file with the same name.
-					dir = new Java.IO.File(Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryPictures).Path + Java.IO.File.Separator + "S+",DateTime.Now.Millisecond + ".jpg" );
+					// The file name is the current time in ticks, so each shot gets a new file.
+					dir = new Java.IO.File(Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryPictures).Path + Java.IO.File.Separator + "S+",DateTime.Now.Ticks + ".jpg" );
 					try
 					{
 						Stream stream = new FileStream (dir.Path, FileMode.Create);
