@@ -3,6 +3,7 @@
 using System;
 using Android.Content;
 using Android.Graphics;
+using Android.Views;
 
 namespace Android.Views
 {
@@ -57,8 +58,6 @@ namespace Android.Views
 
 namespace Android.Widget
 {
-	using Android.Views;
-
 	public class TextView : View
 	{
 		public string Text { get; set; }
