@@ -4,7 +4,6 @@
 using System;
 using System.Linq;
 using Android.App;
-using Android.Content.PM;
 using Android.Gms.Ads;
 using Android.Views;
 using Android.Widget;
@@ -16,7 +15,8 @@ namespace Example
 	{
 		static void Main (string[] args)
 		{
-			Device.Features = args.Length > 0 ? args.ToHashSet () : new[] { PackageManager.FeatureCamera, PackageManager.FeatureCameraFlash }.ToHashSet ();
+			if (args.Length > 0)
+				Device.Features = args.ToHashSet ();
 			var activity = new MainActivity ();
 			Device.Launch (activity);
 			PrintScreen (activity);
@@ -45,7 +45,7 @@ namespace Example
 			{
 				var line = id + " " + view.Visibility.ToString ().ToLowerInvariant ();
 				if (view is ImageView image)
-					line += " " + typeof (Resource.Drawable).GetFields ().First (f => (int) f.GetValue (null) == image.ImageResource).Name;
+					line += " " + activity.NameOf ("Drawable", image.ImageResource);
 				if (view is SeekBar bar)
 					line += " progress " + bar.Progress;
 				if (view is TextView text)

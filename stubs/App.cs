@@ -113,7 +113,8 @@ namespace Android.App
 			return (int) Fields (kind).First (f => string.Equals (f.Name, name, StringComparison.OrdinalIgnoreCase)).GetValue (null);
 		}
 
-		string NameOf (string kind, int id)
+		/// <summary>Stand-in only: the name of the app's resource of this kind ("Layout", "Drawable") and id.</summary>
+		public string NameOf (string kind, int id)
 		{
 			return Fields (kind).First (f => (int) f.GetValue (null) == id).Name;
 		}
