@@ -87,9 +87,11 @@ namespace s_plus_1_3
 			leftOrRight = 1;
 			var p = _camera.GetParameters();
 			p.PictureFormat = Android.Graphics.ImageFormatType.Jpeg;
-			// The picture size is set to the current preview size, so the saved photo has the
-			// preview's dimensions. For a 1280x720 preview, the photo is 1280x720 before rotation.
-			p.SetPictureSize(p.PreviewSize.Width,  p.PreviewSize.Height);
+			// The picture size is set to the current preview size where the camera takes it, so the
+			// saved photo has the preview's dimensions. For a 1280x720 preview, the photo is 1280x720
+			// before rotation. Else the camera keeps its own picture size.
+			if (p.SupportedPictureSizes.Contains(p.PreviewSize))
+				p.SetPictureSize(p.PreviewSize.Width,  p.PreviewSize.Height);
 			_camera.SetParameters(p);
 			// This object is passed as shutter, raw and JPEG callback, so OnPictureTaken can run
 			// twice per shot: once for raw data, which may be null, and once for the JPEG.
@@ -104,7 +106,8 @@ namespace s_plus_1_3
 			leftOrRight = 2;
 			var p = _camera.GetParameters();
 			p.PictureFormat = Android.Graphics.ImageFormatType.Jpeg;
-			p.SetPictureSize(p.PreviewSize.Width,  p.PreviewSize.Height);
+			if (p.SupportedPictureSizes.Contains(p.PreviewSize))
+				p.SetPictureSize(p.PreviewSize.Width,  p.PreviewSize.Height);
 			_camera.SetParameters(p);
 			_camera.TakePicture(this,this,this); 
 			savedMsg.Visibility = ViewStates.Visible;
@@ -141,7 +144,9 @@ namespace s_plus_1_3
 				// in sensor orientation, so it is turned 90 degrees here to match the portrait
 				// view. A 1280x720 capture becomes 720x1280.
 				matrix.PostRotate(90);
+				var decoded = bitmap;
 				bitmap =Bitmap.CreateBitmap(bitmap,0,0,bitmap.Width,bitmap.Height,matrix,true);
+				decoded.Dispose ();
 
 				if(bitmap != null)
 				{ 
@@ -155,7 +160,7 @@ namespace s_plus_1_3
 					dir = new Java.IO.File(Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryPictures).Path + Java.IO.File.Separator + "S+",DateTime.Now.Ticks + ".jpg" );
 					try
 					{
-						Stream stream = new FileStream (dir.Path, FileMode.Create);
+						using Stream stream = new FileStream (dir.Path, FileMode.Create);
 						bitmap.Compress(Bitmap.CompressFormat.Jpeg, 100, stream);
 						stream.Flush();
 						stream.Close();
@@ -169,9 +174,9 @@ namespace s_plus_1_3
 						// so it appears in the gallery.
 						SendBroadcast (scanFileIntent);
 					} 
-					catch (Java.IO.IOException e) 
+					catch (Exception e) 
 					{
-						e.PrintStackTrace ();
+						System.Console.WriteLine (e);
 					}   
 				}
 				// leftOrRight records which side fired the shot, so only that side's controls are
@@ -282,11 +287,15 @@ namespace s_plus_1_3
 		}
 		/// <summary>
 		/// The camera zoom index is set equal to the left slider's progress, from 0 to 30. A value
-		/// above the device's maximum zoom can make SetParameters throw.
+		/// above the device's maximum zoom sets that maximum.
 		/// </summary>
 		public void zoomInOutLeft ()
 		{
 			Android.Hardware.Camera.Parameters parameters = _camera.GetParameters(); 
+			if (zoomBarLeft.Progress > parameters.MaxZoom) {
+				parameters.Zoom = parameters.MaxZoom;
+				_camera.SetParameters(parameters);
+				return;}
 			if (zoomBarLeft.Progress == 0) {
 				parameters.Zoom = 0;
 				_camera.SetParameters(parameters);}
@@ -397,6 +406,10 @@ namespace s_plus_1_3
 		public void zoomInOut ()
 		{  
 			Android.Hardware.Camera.Parameters parameters = _camera.GetParameters();   
+			if (zoomBar.Progress > parameters.MaxZoom) {
+				parameters.Zoom = parameters.MaxZoom;
+				_camera.SetParameters(parameters);
+				return;}
 			if (zoomBar.Progress == 0) {
 				parameters.Zoom = 0;
 				_camera.SetParameters(parameters);}
@@ -508,8 +521,10 @@ namespace s_plus_1_3
 				// An IOException here is swallowed, so the torch and preview may not start while
 				// the flash button still gets its handler.
 				_camera.SetPreviewTexture (surface); 
-				// Torch mode keeps the flash lit continuously while the preview runs.
-				parameters.FlashMode = Android.Hardware.Camera.Parameters.FlashModeTorch;
+				// Torch mode keeps the flash lit continuously while the preview runs, on a device
+				// that has a flash.
+				if (PackageManager.HasSystemFeature (PackageManager.FeatureCameraFlash))
+					parameters.FlashMode = Android.Hardware.Camera.Parameters.FlashModeTorch;
 				_camera.SetParameters (parameters);
 				_camera.SetDisplayOrientation(90);
 				_camera.StartPreview ();
@@ -546,7 +561,8 @@ namespace s_plus_1_3
 					case 2:
 						flashButton.SetImageResource(Resource.Drawable._On);
 						try { 
-							parameters.FlashMode = Android.Hardware.Camera.Parameters.FlashModeTorch;
+							if (PackageManager.HasSystemFeature (PackageManager.FeatureCameraFlash))
+								parameters.FlashMode = Android.Hardware.Camera.Parameters.FlashModeTorch;
 
 							_camera.SetParameters (parameters);
 							_camera.StartPreview ();

@@ -1,6 +1,10 @@
 // Stand-in for the camera device (Android.Hardware.Camera): it keeps its own parameters and
-// preview state, and a picture is a blank image of the picture size, encoded as JPEG.
+// preview state, and a picture is a blank image of the picture size, encoded as JPEG. As a device
+// does, it refuses parameters that it cannot take.
+using System;
+using System.Collections.Generic;
 using Android.App;
+using Android.Content.PM;
 using Android.Graphics;
 using SkiaSharp;
 
@@ -23,6 +27,12 @@ namespace Android.Hardware
 		/// <summary>Stand-in only: the preview's turn, in degrees.</summary>
 		public int DisplayOrientation { get; private set; }
 
+		/// <summary>Stand-in only: the device's highest zoom index.</summary>
+		public int MaxZoom { get; set; } = 30;
+
+		/// <summary>Stand-in only: the picture sizes that the device takes.</summary>
+		public List<Size> PictureSizes { get; } = new List<Size> { new Size (1920, 1080), new Size (1280, 720) };
+
 		/// <summary>Opens the device's back camera.</summary>
 		public static Camera Open ()
 		{
@@ -32,11 +42,17 @@ namespace Android.Hardware
 		/// <summary>A copy of the camera's parameters: changing it changes nothing until SetParameters.</summary>
 		public Parameters GetParameters ()
 		{
-			return parameters.Copy ();
+			var p = parameters.Copy ();
+			p.MaxZoom = MaxZoom;
+			p.SupportedPictureSizes = PictureSizes;
+			return p;
 		}
 
+		/// <summary>Throws on a zoom above MaxZoom, a picture size not taken, or the torch on a device without a flash.</summary>
 		public void SetParameters (Parameters p)
 		{
+			if (p.Zoom > MaxZoom || !PictureSizes.Contains (p.PictureSize) || p.FlashMode == Parameters.FlashModeTorch && !Device.Features.Contains (PackageManager.FeatureCameraFlash))
+				throw new InvalidOperationException ("setParameters failed");
 			parameters = p.Copy ();
 		}
 
@@ -82,18 +98,8 @@ namespace Android.Hardware
 			});
 		}
 
-		public class Size
-		{
-			public Size (int width, int height)
-			{
-				Width = width;
-				Height = height;
-			}
-
-			public int Width { get; }
-
-			public int Height { get; }
-		}
+		/// <summary>Equal by width and height, as on a device.</summary>
+		public record Size (int Width, int Height);
 
 		public class Parameters
 		{
@@ -103,6 +109,10 @@ namespace Android.Hardware
 			public string FlashMode { get; set; } = FlashModeOff;
 
 			public int Zoom { get; set; }
+
+			public int MaxZoom { get; internal set; }
+
+			public IList<Size> SupportedPictureSizes { get; internal set; }
 
 			public ImageFormatType PictureFormat { get; set; } = ImageFormatType.Jpeg;
 

@@ -78,9 +78,5 @@ namespace Java.IO
 
 	public class IOException : Exception
 	{
-		public void PrintStackTrace ()
-		{
-			Console.Error.WriteLine (this);
-		}
 	}
 }

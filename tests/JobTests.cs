@@ -39,6 +39,14 @@ namespace Tests
 
 		AdView Banner => (AdView) View ("adView");
 
+		/// <summary>A new external storage, with its pictures folder.</summary>
+		static string PicturesFolder ()
+		{
+			var storage = Directory.CreateTempSubdirectory ().FullName;
+			Environment.SetEnvironmentVariable ("EXTERNAL_STORAGE", storage);
+			return Directory.CreateDirectory (Path.Combine (storage, "Pictures")).FullName;
+		}
+
 		[Fact]
 		public void LaunchShowsTheRightSideWithTheTorchOnAndTheBanner ()
 		{
@@ -61,9 +69,13 @@ namespace Tests
 		public void MissingHardwareWarnsAndKeepsTheBannerFromResuming (string toast, params string[] features)
 		{
 			Launch (features);
+			Device.Tap (activity, "imageViewFlashButton");
+			Device.Tap (activity, "imageViewFlashButton");
 
 			Assert.Contains ("toast: " + toast, output.ToString ());
 			Assert.Equal ("loaded", Banner.State);
+			Assert.True (Device.Camera.Previewing);
+			Assert.Equal ("off", Device.Camera.GetParameters ().FlashMode);
 		}
 
 		[Fact]
@@ -90,11 +102,17 @@ namespace Tests
 
 			Device.Slide (activity, "seekBarRight", 20);
 			Assert.Equal (20, Zoom);
+			// A device with less zoom than the slider reaches holds at its highest.
+			Device.Camera.MaxZoom = 10;
+			Device.Slide (activity, "seekBarRight", 25);
+			Assert.Equal (10, Zoom);
 
 			Device.Hold (activity, "imageViewFlashButton");
 			Device.Tap (activity, "imageViewLeft");
 			Device.Slide (activity, "seekBarLeft", 5);
 			Assert.Equal (5, Zoom);
+			Device.Slide (activity, "seekBarLeft", 25);
+			Assert.Equal (10, Zoom);
 		}
 
 		[Fact]
@@ -125,12 +143,10 @@ namespace Tests
 		[Fact]
 		public void EachSidesPhotoIsSavedTurnedAsANewFile ()
 		{
-			var storage = Directory.CreateTempSubdirectory ().FullName;
-			var folder = Directory.CreateDirectory (Path.Combine (storage, "Pictures", "S+")).FullName;
+			var folder = Directory.CreateDirectory (Path.Combine (PicturesFolder (), "S+")).FullName;
 			// Earlier shots under every name that the time's millisecond part could give.
 			for (int millisecond = 0; millisecond < 1000; millisecond++)
 				File.Create (Path.Combine (folder, millisecond + ".jpg")).Dispose ();
-			Environment.SetEnvironmentVariable ("EXTERNAL_STORAGE", storage);
 			LaunchWithTorch ();
 
 			Device.Tap (activity, "imageViewtakePhotoButton");
@@ -152,6 +168,40 @@ namespace Tests
 				Assert.Equal (new SKSizeI (720, 1280), codec.Info.Size);
 				Assert.Contains ("broadcast: android.intent.action.MEDIA_SCANNER_SCAN_FILE file://" + photo, output.ToString ());
 			}
+		}
+
+		[Fact]
+		public void APhotoKeepsTheCamerasSizeWhereItTakesNoneOfThePreviewSize ()
+		{
+			var folder = Path.Combine (PicturesFolder (), "S+");
+			LaunchWithTorch ();
+			Device.Camera.PictureSizes.Remove (new Android.Hardware.Camera.Size (1280, 720));
+
+			Device.Tap (activity, "imageViewtakePhotoButton");
+			Device.Hold (activity, "imageViewFlashButton");
+			Device.Tap (activity, "imageViewLeft");
+			Device.Tap (activity, "imageViewtakePhotoButtonLeft");
+
+			Assert.Equal (2, Directory.GetFiles (folder).Length);
+			foreach (var photo in Directory.GetFiles (folder))
+			{
+				using var codec = SKCodec.Create (photo);
+				Assert.Equal (new SKSizeI (1080, 1920), codec.Info.Size);
+			}
+		}
+
+		[Fact]
+		public void APhotoThatCannotBeSavedBringsTheControlsBackAndIsNotScanned ()
+		{
+			// The photos' folder name is taken by a file.
+			File.Create (Path.Combine (PicturesFolder (), "S+")).Dispose ();
+			LaunchWithTorch ();
+
+			Device.Tap (activity, "imageViewtakePhotoButton");
+
+			Assert.True (Visible ("imageViewtakePhotoButton") && Visible ("seekBarRight") && Device.Camera.Previewing);
+			Assert.False (Visible ("textViewSaved"));
+			Assert.DoesNotContain ("broadcast:", output.ToString ());
 		}
 
 		[Fact]
