@@ -157,18 +157,18 @@ namespace s_plus_1_3
 						dir.Mkdirs();
 					} 
 					// The file name is the current time in ticks, so each shot gets a new file.
-					dir = new Java.IO.File(Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryPictures).Path + Java.IO.File.Separator + "S+",DateTime.Now.Ticks + ".jpg" );
+					var photo = new Java.IO.File(Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryPictures).Path + Java.IO.File.Separator + "S+",DateTime.Now.Ticks + ".jpg" );
 					try
 					{
-						using Stream stream = new FileStream (dir.Path, FileMode.Create);
+						using Stream stream = new FileStream (photo.Path, FileMode.Create);
 						bitmap.Compress(Bitmap.CompressFormat.Jpeg, 100, stream);
 						stream.Flush();
 						stream.Close();
 						bitmap.Dispose ();
-						System.Console.WriteLine(dir.ToString());
+						System.Console.WriteLine(photo.ToString());
 						Intent scanFileIntent = new Intent (Intent.ActionMediaScannerScanFile);
 
-						Android.Net.Uri contentUri = Android.Net.Uri.FromFile (dir);	
+						Android.Net.Uri contentUri = Android.Net.Uri.FromFile (photo);	
 						scanFileIntent.SetData (contentUri);
 						// Broadcasting the scan intent makes the media scanner index the new file
 						// so it appears in the gallery.
