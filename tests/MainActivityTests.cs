@@ -1,4 +1,4 @@
-// The app's jobs, one test each, driving MainActivity on the stand-in device as the example does.
+// What the app does, one test each, driving MainActivity on the stand-in device as the example does.
 // The device's state is static, so the tests of this one class run one at a time.
 using System;
 using System.IO;
@@ -14,7 +14,7 @@ using Xunit;
 
 namespace Tests
 {
-	public class JobTests
+	public class MainActivityTests
 	{
 		readonly StringWriter output = new StringWriter ();
 		readonly MainActivity activity = new MainActivity ();
