@@ -157,7 +157,7 @@ namespace s_plus_1_3
 						dir.Mkdirs();
 					} 
 					// The file name is the current time in ticks, so each shot gets a new file.
-					var photo = new Java.IO.File(Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryPictures).Path + Java.IO.File.Separator + "S+",DateTime.Now.Ticks + ".jpg" );
+					var photo = new Java.IO.File(picturesPath,DateTime.Now.Ticks + ".jpg" );
 					try
 					{
 						using Stream stream = new FileStream (photo.Path, FileMode.Create);
